@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class LogicLamp : MonoBehaviour
+{
+	void OnGUI()
+	{
+		// The shared instructions are drawn first, so they appear above this scene's lines.
+		LogicGlobal.GlobalGUI();
+		GUILayout.Label("Lamp rope physics test (procedural rope linked to a dynamic object)");
+		GUILayout.Label("Move the mouse while holding down the left button to move the camera");				
+		GUILayout.Label("Use the spacebar to shoot balls and aim for the lamp to test the physics");
+	}
+}
