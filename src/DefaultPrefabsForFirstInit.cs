@@ -786,5 +786,28 @@ public sealed partial class SRResources
 		private Skin()
 		{
 		}
+
+		static Skin()
+		{
+			// No table names an asset of this folder.
+			__ts_internal_resources = new ReadOnlyCollection<IResource>(new IResource[0]);
+		}
+
+		public static IList<IResource> GetContents()
+		{
+			return __ts_internal_resources;
+		}
+
+		public static IList<IResource> GetContentsRecursive()
+		{
+			if (__ts_internal_recursiveLookupCache != null)
+			{
+				return __ts_internal_recursiveLookupCache;
+			}
+			List<IResource> list = new List<IResource>();
+			list.AddRange(GetContents());
+			__ts_internal_recursiveLookupCache = list;
+			return __ts_internal_recursiveLookupCache;
+		}
 	}
 }

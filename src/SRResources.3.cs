@@ -8,8 +8,46 @@ public sealed partial class SRResources
 {
     public sealed partial class uteForEditor
     {
+        private static IList<IResource> __ts_internal_resources = new ReadOnlyCollection<IResource>(new IResource[0]);
+        private static IList<IResource> __ts_internal_recursiveLookupCache;
+
+        public static IList<IResource> GetContents()
+        {
+            return __ts_internal_resources;
+        }
+
+        public static IList<IResource> GetContentsRecursive()
+        {
+            if (__ts_internal_recursiveLookupCache != null)
+            {
+                return __ts_internal_recursiveLookupCache;
+            }
+
+            var resources = new List<IResource>();
+            resources.AddRange(GetContents());
+
+            resources.AddRange(uteImgs.GetContentsRecursive());
+
+            resources.AddRange(uteUI.GetContentsRecursive());
+
+            __ts_internal_recursiveLookupCache = resources;
+            return __ts_internal_recursiveLookupCache;
+        }
+
         public sealed partial class uteImgs
         {
+            // Slot 0 is a texture that no accessor reads; its name is not given here.
+            private static IList<IResource> __ts_internal_resources = new ReadOnlyCollection<IResource>(new IResource[6]
+            {
+                new Resource<UnityEngine.Texture2D>("placeholder", "uteForEditor/uteImgs/placeholder"),
+                new Resource<UnityEngine.Texture2D>("t1", "uteForEditor/uteImgs/t1"),
+                new Resource<UnityEngine.Texture2D>("t0", "uteForEditor/uteImgs/t0"),
+                new Resource<UnityEngine.Texture2D>("t4", "uteForEditor/uteImgs/t4"),
+                new Resource<UnityEngine.Texture2D>("t2", "uteForEditor/uteImgs/t2"),
+                new Resource<UnityEngine.Texture2D>("t3", "uteForEditor/uteImgs/t3")
+            });
+            private static IList<IResource> __ts_internal_recursiveLookupCache;
+
             /// <summary>
             /// No accessor here reads index 0, and the names do not follow index order: t1 reads
             /// slot 1 and t0 reads slot 2. Each property is bound only by position, so the list
