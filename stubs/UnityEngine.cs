@@ -38,14 +38,11 @@ namespace UnityEngine
 
         internal virtual void OnDestroyed() { }
 
-        public static T Instantiate<T>(T original) where T : Object
+        // A prefab of this stand-in carries no components, so its copy is a new, empty object.
+        public static GameObject Instantiate(GameObject original)
         {
-            var copy = (T)original.Clone();
-            copy.name = original.name + "(Clone)";
-            return copy;
+            return new GameObject(original.name + "(Clone)");
         }
-
-        internal virtual Object Clone() { return (Object)MemberwiseClone(); }
     }
 
     public sealed class GameObject : Object
@@ -84,9 +81,6 @@ namespace UnityEngine
             foreach (var component in components)
                 Destroy(component);
         }
-
-        // A prefab of this stand-in carries no components, so its copy is a new, empty object.
-        internal override Object Clone() { return new GameObject(); }
     }
 
     public class Component : Object
