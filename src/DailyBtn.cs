@@ -40,6 +40,7 @@ public class DailyBtn : MonoBehaviour
 			GetComponent <ThreeStateButton>().SetChoosed (true);
 		} else if (System.DateTime.Now.DayOfYear != PlayerPrefs.GetInt ("oldDailyDayNumber")) {
 			DailyClick ();
+			GetComponent <ThreeStateButton>().SetChoosed (true);
 			PlayerPrefs.SetInt ("oldDailyDayNumber", System.DateTime.Now.DayOfYear);
 		}
 	}

@@ -89,7 +89,7 @@ public sealed partial class SRResources
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive()
+			public static void UnloadAllRecursive()
 			{
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
@@ -204,7 +204,7 @@ public sealed partial class SRResources
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive()
+			public static void UnloadAllRecursive()
 			{
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
@@ -323,7 +323,7 @@ public sealed partial class SRResources
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive()
+			public static void UnloadAllRecursive()
 			{
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
@@ -409,7 +409,7 @@ public sealed partial class SRResources
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive()
+			public static void UnloadAllRecursive()
 			{
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
@@ -566,7 +566,7 @@ public sealed partial class SRResources
 			TypeSafeUtil.UnloadAll(GetContents());
 		}
 
-		private void UnloadAllRecursive()
+		public static void UnloadAllRecursive()
 		{
 			TypeSafeUtil.UnloadAll(GetContentsRecursive());
 		}
@@ -763,7 +763,7 @@ public sealed partial class SRResources
 			TypeSafeUtil.UnloadAll(GetContents());
 		}
 
-		private void UnloadAllRecursive()
+		public static void UnloadAllRecursive()
 		{
 			TypeSafeUtil.UnloadAll(GetContentsRecursive());
 		}

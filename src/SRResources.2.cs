@@ -280,7 +280,7 @@ public sealed partial class SRResources
         TypeSafeUtil.UnloadAll(GetContents());
     }
 
-    private void UnloadAllRecursive()
+    public static void UnloadAllRecursive()
     {
         TypeSafeUtil.UnloadAll(GetContentsRecursive());
     }
@@ -701,7 +701,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -792,7 +792,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -889,7 +889,7 @@ public sealed partial class SRResources
                 TypeSafeUtil.UnloadAll(GetContents());
             }
 
-            private void UnloadAllRecursive()
+            public static void UnloadAllRecursive()
             {
                 TypeSafeUtil.UnloadAll(GetContentsRecursive());
             }

@@ -105,7 +105,7 @@ public sealed partial class SRResources
             {
                 TypeSafeUtil.UnloadAll(GetContents());
             }
-            void UnloadAllRecursive()
+            public static void UnloadAllRecursive()
             {
                 TypeSafeUtil.UnloadAll(GetContentsRecursive());
             }
@@ -177,7 +177,7 @@ public sealed partial class SRResources
             {
                 TypeSafeUtil.UnloadAll(GetContents());
             }
-            void UnloadAllRecursive()
+            public static void UnloadAllRecursive()
             {
                 TypeSafeUtil.UnloadAll(GetContentsRecursive());
             }
@@ -291,7 +291,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -355,7 +355,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -417,7 +417,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -475,7 +475,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -541,7 +541,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -603,7 +603,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -668,7 +668,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -734,7 +734,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -793,7 +793,7 @@ public sealed partial class SRResources
         {
             TypeSafeUtil.UnloadAll(GetContents());
         }
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }

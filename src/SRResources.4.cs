@@ -49,7 +49,7 @@ public sealed partial class SRResources
         /// <summary>
         /// Unloads all loaded resources in this folder recursively.
         /// </summary>
-        void UnloadAllRecursive() {
+        public static void UnloadAllRecursive() {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
     }

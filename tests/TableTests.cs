@@ -17,6 +17,12 @@ public class TableTests
 
 		SRResources.UnloadAll ();
 		Assert.True (panel == null);
+
+		panel = SRResources.DailyPanel.Load ();
+		SRResources.Textures.UnloadAllRecursive ();
+		Assert.True (panel != null);
+		SRResources.UnloadAllRecursive ();
+		Assert.True (panel == null);
 	}
 
 	[Fact]
