@@ -951,8 +951,7 @@ public sealed partial class SRResources
             /// names swap spaces for underscores, so "RCCAsphaltPhysics 1" becomes
             /// RCCAsphaltPhysics_1. There are eight entries, but the properties above cover only
             /// indices 0 to 4. RCCSandPhysics, RCCAsphaltPhysics and RCCGrassPhysics sit at indices
-            /// 5 to 7 with no named property here. Adding a property for one of them means reading
-            /// that exact index.
+            /// 5 to 7, and their properties are in the other part of this class.
             /// </summary>
             private static IList<IResource> __ts_internal_resources = new ReadOnlyCollection<IResource>(new IResource[]
             {
